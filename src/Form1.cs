@@ -11,6 +11,9 @@ using uPLibrary.Networking.M2Mqtt.Messages;
 
 namespace mqtt_expert
 {
+    // Lets client_recievedMessage rerun itself on the UI thread through BeginInvoke.
+    public delegate void Event_DataChange(object sender, MqttMsgPublishEventArgs e);
+
     public partial class Form1 : Form
     {
         //Create MQTT Client 
@@ -31,7 +34,7 @@ namespace mqtt_expert
         //Button for MQTT Client Connection
         private void btn_mqtt_connect_Click(object sender, EventArgs e)
         {
-            myClient = new MqttClient(txt_brokerurl.Text);
+            myClient = new MqttClient(txt_brokerurl.Text, int.Parse(txt_brocker_port.Text));
             myClient.MqttMsgPublishReceived += client_recievedMessage;
             string clientId = txtclientid.Text;
             string user = txtuser.Text;

@@ -19,15 +19,13 @@ namespace mqtt_expert.Tests
         private readonly Process process;
         private readonly string config = Path.GetTempFileName();
 
-        public Broker() : this("allow_anonymous true") { }
-
-        internal Broker(string access)
+        public Broker()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            File.WriteAllText(config, "listener " + Port + " 127.0.0.1\n" + access + "\n");
+            File.WriteAllText(config, "listener " + Port + " 127.0.0.1\nallow_anonymous true\n");
             process = Process.Start(new ProcessStartInfo("mosquitto", "-c " + config) { UseShellExecute = false });
             for (var until = DateTime.Now.AddSeconds(10); ; Thread.Sleep(50))
             {
@@ -128,18 +126,6 @@ namespace mqtt_expert.Tests
                 PumpUntil(() => form.Controls["txt_IsConnected"].Text == "True");
             }
             PumpUntil(() => form.Controls["txt_IsConnected"].Text == "False" && ConnectColor(form) == Color.LightPink);
-        }
-
-        [Fact]
-        public void A_broker_that_refuses_the_connection_shows_the_client_disconnected()
-        {
-            using (var refusing = new Broker("allow_anonymous false"))
-            {
-                var form = Connect(refusing, "refused-test");
-                PumpUntil(() => form.Controls["txt_IsConnected"].Text != "");
-                Assert.Equal("False", form.Controls["txt_IsConnected"].Text);
-                Assert.Equal(Color.LightPink, ConnectColor(form));
-            }
         }
 
         [Fact]

@@ -80,7 +80,7 @@ namespace uPLibrary.Networking.M2Mqtt
             return connack[1];
         }
 
-        public ushort Subscribe(string[] topics, byte[] qosLevels)
+        public void Subscribe(string[] topics, byte[] qosLevels)
         {
             var body = new List<byte>();
             messageId = (ushort)(messageId % ushort.MaxValue + 1);
@@ -91,7 +91,6 @@ namespace uPLibrary.Networking.M2Mqtt
                 body.Add(qosLevels[i]);
             }
             Send(0x82, body);
-            return messageId;
         }
 
         public void Disconnect()
@@ -127,7 +126,7 @@ namespace uPLibrary.Networking.M2Mqtt
 
         private static void AddString(List<byte> body, string text)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
+            byte[] bytes = Encoding.UTF8.GetBytes(text);
             body.Add((byte)(bytes.Length >> 8)); body.Add((byte)bytes.Length);
             body.AddRange(bytes);
         }

@@ -34,6 +34,12 @@ namespace mqtt_expert
         //Button for MQTT Client Connection
         private void btn_mqtt_connect_Click(object sender, EventArgs e)
         {
+            // A second Connect first ends the client it replaces, which would otherwise stay
+            // connected and keep raising its messages.
+            if (myClient != null && myClient.IsConnected)
+            {
+                myClient.Disconnect();
+            }
             myClient = new MqttClient(txt_brokerurl.Text, int.Parse(txt_brocker_port.Text));
             myClient.MqttMsgPublishReceived += client_recievedMessage;
             string clientId = txtclientid.Text;
@@ -49,9 +55,8 @@ namespace mqtt_expert
         //-->When a message arrives, check with topic Controls who want to get message from this other topic. topic control can decode message value
         private void client_recievedMessage(object sender, MqttMsgPublishEventArgs e)
         {    
-            // Encoding.Default is the machine's ANSI code page, so how non-ASCII payload bytes
-            // read depends on the system setting.
-            string messagearrived= System.Text.Encoding.Default.GetString(e.Message);            
+            // Payloads are read as UTF-8, whatever the machine's ANSI code page.
+            string messagearrived= System.Text.Encoding.UTF8.GetString(e.Message);            
             // The library raises this event on its own thread. BeginInvoke reruns the handler on
             // the UI thread without blocking the receiver.
             if (this.InvokeRequired)

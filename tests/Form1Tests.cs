@@ -96,6 +96,11 @@ namespace mqtt_expert.Tests
             Assert.Equal(broker.Port.ToString(), form.Controls["txt_brokerport"].Text);
             Assert.NotEqual("", form.Controls["txt_TimestampConnect"].Text);
             Assert.Equal(Color.GreenYellow, ConnectColor(form));
+
+            var replaced = form.myClient;
+            form.Controls["txtclientid"].Text = "status-test-again";
+            Click(form, "btn_mqtt_connect");
+            Assert.False(replaced.IsConnected); // a second Connect ends the first client
         }
 
         [Fact]

@@ -132,10 +132,10 @@ namespace mqtt_expert
         {
             if (myClient != null && myClient.IsConnected)
             {
-                TopicControl ty = new TopicControl(this);
-                ty.Show();
+                TopicControl topicControl = new TopicControl(this);
+                topicControl.Show();
                 // Listed so client_recievedMessage can hand this window its topic's messages.
-                liTopicControls.Add(ty);
+                liTopicControls.Add(topicControl);
             }
             else
             {
